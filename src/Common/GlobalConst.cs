@@ -423,7 +423,7 @@ namespace BRITETO.Printer
         public static string NIsbtnIDSN = "KT312,MPD2,";
 
         //RFID机型
-        public static string IsbtnRFID = "AR5C,M81,MPT8,M-8";
+        public static string IsbtnRFID = "AR5C,M81,MPT8,M-8,";
 
         //进入出票模式的机型
         public static string IsbtnSellPrint = "CAPD347-F,TP801,TP805,TP805L,TP806,PPD3,POS80A,POS80B,POS80C,JZ-PT250,JZ-PT350,"
